@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using Npgsql;
+
+namespace DBDATA
+{
+    class Program
+    {
+        public static string pass { get; set; }
+
+        static void Main(string[] args)
+        {
+            pass = Directory.GetCurrentDirectory() + @"\DATA";
+            Directory.CreateDirectory(pass);
+            try
+            {
+               
+                GetDBDATA();
+            }
+            catch (Exception ex)
+            {
+                File.AppendAllText(pass + @"\debug.txt", ex.Message);
+            }
+
+        }
+
+        private static string QuoteName(string name)
+        {
+            var parts = name.Split(new[] { '.' }, 2);
+            return string.Join(".", parts.Select(p => "\"" + p.Replace("\"", "\"\"") + "\""));
+        }
+      
+        private static void GetDBDATA()
+        {
+            DBManagerNpgsql dBManager = null;
+            List<string> tablenames = new List<string>();
+            List<string> table_names = new List<string>();
+            List<string> column_names = new List<string>();
+            string data = string.Empty;
+            string query = string.Empty;
+            try
+            {
+                dBManager = new DBManagerNpgsql();        
+                
+                query = "select tablename from pg_tables where schemaname not in('pg_catalog', 'information_schema')order by tablename";
+
+                using (var dt = dBManager.GetDataTable(query))
+                {
+                    foreach (DataRow DataRow in dt.Rows)
+                    {
+                        tablenames.Add(DataRow[0].ToString());
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+            finally
+            {
+                if (dBManager != null)
+                {
+                    dBManager.Close();
+                }
+            }
+
+            foreach(string tablename in tablenames)
+            {
+                try
+                {
+                    data = string.Empty;
+                    dBManager = null;
+                    dBManager = new DBManagerNpgsql();
+                    query = "select table_schema,table_name,column_name from  information_schema.columns WHERE table_name = @table_name";
+                    var paramDict = new Dictionary<string, object>();
+                    paramDict.Add("table_name", tablename);
+                    using (var dt = dBManager.GetDataTable(query, paramDict))
+                    {
+                        foreach (DataRow DataRow in dt.Rows)
+                        {
+                            table_names.Add(DataRow[0].ToString() + "." + DataRow[1].ToString());
+                            column_names.Add(DataRow[2].ToString());
+                        }
+                    }
+                    if (dBManager != null)
+                    {
+                        dBManager.Close();
+                    }
+
+                        try
+                        {
+                            dBManager = null;
+                            dBManager = new DBManagerNpgsql();
+                            query = "select * from " + QuoteName(table_names[0]) + " ";
+                            var filepath = @"\" + table_names[0] + ".csv";
+                            using (StreamWriter sw = new StreamWriter(pass+ filepath, false))
+                            {
+                                using (var dt = dBManager.GetDataTable(query))
+                                {
+                                    foreach (DataRow DataRow in dt.Rows)
+                                    {
+                                        data = string.Empty;
+
+                                        switch (table_names[0])
+                                        {
+                                            case "pkg.distribute_rule":
+                                                for (int j = 0; j < 7; j++)
+                                                {
+                                                    data += DataRow[j].ToString() + ",";
+                                                }
+                                                break;
+                                            case "add_pkg.distribute_rule":
+                                                for (int j = 0; j < 4; j++)
+                                                {
+                                                    data += DataRow[j].ToString() + ",";
+                                                }
+                                                break;
+
+                                            case "add_pkg.distribute_status":
+                                                for (int j = 0; j < 6; j++)
+                                                {
+                                                    data += DataRow[j].ToString() + ",";
+                                                }
+                                                break;
+
+                                            case "pkg.distribute_status":
+                                                for (int j = 0; j < 6; j++)
+                                                {
+                                                    data += DataRow[j].ToString() + ",";
+                                                }
+                                                break;
+
+                                            case "add_pkg.package_resource":
+                                                for (int j = 0; j < 6; j++)
+                                                {
+                                                    data += DataRow[j].ToString() + ",";
+                                                }
+                                                break;
+
+                                            case "pkg.package_resource":
+                                                for (int j = 0; j < 6; j++)
+                                                {
+                                                    data += DataRow[j].ToString() + ",";
+                                                }
+                                                break;
+
+                                            default:
+                                                for (int j = 0; j < column_names.Count(); j++)
+                                                {
+                                                    data += DataRow[j].ToString() + ",";
+                                                }
+                                                break;
+                                        }
+
+                                        data = data.Remove(data.Length - 1);
+                                        sw.WriteLine(data);
+                                    }
+                                }
+                                sw.Close();
+                            }
+                            if (dBManager != null)
+                            {
+                                dBManager.Close();
+                            }
+                            column_names = new List<string>();
+                            table_names = new List<string>();
+                         }
+                        catch (Exception ex)
+                        {
+                            File.AppendAllText(pass + @"\debug.txt", ex.Message);
+                            File.AppendAllText(pass + @"\debug.txt", query);
+                        }
+                }
+                catch (Exception ex)
+                {
+                    throw ex;
+                }
+                finally
+                {
+                    if (dBManager != null)
+                    {
+                        dBManager.Close();
+                    }
+                }
+            }
+        }
+
+    }
+}

@@ -1,0 +1,18 @@
+/*
+ * One name string keyed by an int id; Set copies both fields.
+ */
+using System;
+namespace Database{
+	[Serializable]
+	public class _name_last
+	{
+		public int id;
+		public string str;
+		public void Set(_name_last d)
+		{
+			id = d.id;
+			str = d.str;
+		}
+	}
+
+	}
