@@ -13,7 +13,7 @@ namespace DBDATA
 
         static void Main(string[] args)
         {
-            pass = Directory.GetCurrentDirectory() + @"\DATA";
+            pass = Path.Combine(Directory.GetCurrentDirectory(), "DATA");
             Directory.CreateDirectory(pass);
             try
             {
@@ -22,7 +22,7 @@ namespace DBDATA
             }
             catch (Exception ex)
             {
-                File.AppendAllText(pass + @"\debug.txt", ex.Message);
+                File.AppendAllText(Path.Combine(pass, "debug.txt"), ex.Message);
             }
 
         }
@@ -39,6 +39,7 @@ namespace DBDATA
             List<string> tablenames = new List<string>();
             List<string> table_names = new List<string>();
             List<string> column_names = new List<string>();
+            List<string> exported_names = new List<string>();
             string data = string.Empty;
             string query = string.Empty;
             try
@@ -72,6 +73,8 @@ namespace DBDATA
                 try
                 {
                     data = string.Empty;
+                    table_names = new List<string>();
+                    column_names = new List<string>();
                     dBManager = null;
                     dBManager = new DBManagerNpgsql();
                     query = "select table_schema,table_name,column_name from  information_schema.columns WHERE table_name = @table_name";
@@ -79,7 +82,10 @@ namespace DBDATA
                     paramDict.Add("table_name", tablename);
                     using (var dt = dBManager.GetDataTable(query, paramDict))
                     {
-                        foreach (DataRow DataRow in dt.Rows)
+                        // a table name that stands in several schemas is listed once for each: take the next schema not yet exported
+                        var exported_name = dt.Rows.Cast<DataRow>().Select(r => r[0].ToString() + "." + r[1].ToString()).Where(n => !exported_names.Contains(n)).Min();
+                        exported_names.Add(exported_name);
+                        foreach (DataRow DataRow in dt.Rows.Cast<DataRow>().Where(r => r[0].ToString() + "." + r[1].ToString() == exported_name))
                         {
                             table_names.Add(DataRow[0].ToString() + "." + DataRow[1].ToString());
                             column_names.Add(DataRow[2].ToString());
@@ -95,8 +101,8 @@ namespace DBDATA
                             dBManager = null;
                             dBManager = new DBManagerNpgsql();
                             query = "select * from " + QuoteName(table_names[0]) + " ";
-                            var filepath = @"\" + table_names[0] + ".csv";
-                            using (StreamWriter sw = new StreamWriter(pass+ filepath, false))
+                            var filepath = Path.Combine(pass, table_names[0] + ".csv");
+                            using (StreamWriter sw = new StreamWriter(filepath, false))
                             {
                                 using (var dt = dBManager.GetDataTable(query))
                                 {
@@ -170,8 +176,8 @@ namespace DBDATA
                          }
                         catch (Exception ex)
                         {
-                            File.AppendAllText(pass + @"\debug.txt", ex.Message);
-                            File.AppendAllText(pass + @"\debug.txt", query);
+                            File.AppendAllText(Path.Combine(pass, "debug.txt"), ex.Message);
+                            File.AppendAllText(Path.Combine(pass, "debug.txt"), query);
                         }
                 }
                 catch (Exception ex)
