@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using DBDATA;
 using Xunit;
 
@@ -14,7 +13,7 @@ namespace Tests
             var manager = new DBManagerNpgsql();
             try
             {
-                manager.ExecuteNonQuery(query, new Dictionary<string, object>());
+                manager.ExecuteNonQuery(query);
             }
             finally
             {
