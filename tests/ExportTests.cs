@@ -28,13 +28,13 @@ namespace Tests
                 + " insert into pkg.distribute_rule values (1, 2, 3, 4, 5, 6, 7, 8);"
                 + " create table add_pkg.distribute_rule(c1 int, c2 int, c3 int, c4 int, c5 int);"
                 + " insert into add_pkg.distribute_rule values (9, 8, 7, 6, 5);"
-                + " create table export_item(id int, name text); insert into export_item values (1, 'a'), (2, null)");
+                + " create table export_item(id int, name text); insert into export_item values (1, 'a'), (2, null), (3, 'b,\"c\"')");
             try
             {
                 var data = RunExport();
                 Assert.Equal(new[] { "1,2,3,4,5,6,7" }, File.ReadAllLines(Path.Combine(data, "pkg.distribute_rule.csv")));
                 Assert.Equal(new[] { "9,8,7,6" }, File.ReadAllLines(Path.Combine(data, "add_pkg.distribute_rule.csv")));
-                Assert.Equal(new[] { "1,a", "2," }, File.ReadAllLines(Path.Combine(data, "public.export_item.csv")));
+                Assert.Equal(new[] { "1,a", "2,", "3,\"b,\"\"c\"\"\"" }, File.ReadAllLines(Path.Combine(data, "public.export_item.csv")));
             }
             finally
             {

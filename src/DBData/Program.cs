@@ -32,6 +32,13 @@ namespace DBDATA
             var parts = name.Split(new[] { '.' }, 2);
             return string.Join(".", parts.Select(p => "\"" + p.Replace("\"", "\"\"") + "\""));
         }
+
+        // a value holding a comma, quote or line break is quoted, its quotes doubled, as CSV reads it
+        private static string CsvField(object value)
+        {
+            var text = value.ToString();
+            return text.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0 ? text : "\"" + text.Replace("\"", "\"\"") + "\"";
+        }
       
         private static void GetDBDATA()
         {
@@ -115,48 +122,48 @@ namespace DBDATA
                                             case "pkg.distribute_rule":
                                                 for (int j = 0; j < 7; j++)
                                                 {
-                                                    data += DataRow[j].ToString() + ",";
+                                                    data += CsvField(DataRow[j]) + ",";
                                                 }
                                                 break;
                                             case "add_pkg.distribute_rule":
                                                 for (int j = 0; j < 4; j++)
                                                 {
-                                                    data += DataRow[j].ToString() + ",";
+                                                    data += CsvField(DataRow[j]) + ",";
                                                 }
                                                 break;
 
                                             case "add_pkg.distribute_status":
                                                 for (int j = 0; j < 6; j++)
                                                 {
-                                                    data += DataRow[j].ToString() + ",";
+                                                    data += CsvField(DataRow[j]) + ",";
                                                 }
                                                 break;
 
                                             case "pkg.distribute_status":
                                                 for (int j = 0; j < 6; j++)
                                                 {
-                                                    data += DataRow[j].ToString() + ",";
+                                                    data += CsvField(DataRow[j]) + ",";
                                                 }
                                                 break;
 
                                             case "add_pkg.package_resource":
                                                 for (int j = 0; j < 6; j++)
                                                 {
-                                                    data += DataRow[j].ToString() + ",";
+                                                    data += CsvField(DataRow[j]) + ",";
                                                 }
                                                 break;
 
                                             case "pkg.package_resource":
                                                 for (int j = 0; j < 6; j++)
                                                 {
-                                                    data += DataRow[j].ToString() + ",";
+                                                    data += CsvField(DataRow[j]) + ",";
                                                 }
                                                 break;
 
                                             default:
                                                 for (int j = 0; j < column_names.Count(); j++)
                                                 {
-                                                    data += DataRow[j].ToString() + ",";
+                                                    data += CsvField(DataRow[j]) + ",";
                                                 }
                                                 break;
                                         }
