@@ -9,12 +9,12 @@ namespace DBDATA
 {
     class Program
     {
-        public static string pass { get; set; }
+        public static string dataFolder { get; set; }
 
         static void Main(string[] args)
         {
-            pass = Path.Combine(Directory.GetCurrentDirectory(), "DATA");
-            Directory.CreateDirectory(pass);
+            dataFolder = Path.Combine(Directory.GetCurrentDirectory(), "DATA");
+            Directory.CreateDirectory(dataFolder);
             try
             {
                
@@ -22,7 +22,7 @@ namespace DBDATA
             }
             catch (Exception ex)
             {
-                File.AppendAllText(Path.Combine(pass, "debug.txt"), ex.Message);
+                File.AppendAllText(Path.Combine(dataFolder, "debug.txt"), ex.Message);
             }
 
         }
@@ -57,9 +57,9 @@ namespace DBDATA
 
                 using (var dt = dBManager.GetDataTable(query))
                 {
-                    foreach (DataRow DataRow in dt.Rows)
+                    foreach (DataRow row in dt.Rows)
                     {
-                        tablenames.Add(DataRow[0].ToString());
+                        tablenames.Add(row[0].ToString());
                     }
                 }
             }
@@ -92,10 +92,10 @@ namespace DBDATA
                         // a table name that stands in several schemas is listed once for each: take the next schema not yet exported
                         var exported_name = dt.Rows.Cast<DataRow>().Select(r => r[0].ToString() + "." + r[1].ToString()).Where(n => !exported_names.Contains(n)).Min();
                         exported_names.Add(exported_name);
-                        foreach (DataRow DataRow in dt.Rows.Cast<DataRow>().Where(r => r[0].ToString() + "." + r[1].ToString() == exported_name))
+                        foreach (DataRow row in dt.Rows.Cast<DataRow>().Where(r => r[0].ToString() + "." + r[1].ToString() == exported_name))
                         {
-                            table_names.Add(DataRow[0].ToString() + "." + DataRow[1].ToString());
-                            column_names.Add(DataRow[2].ToString());
+                            table_names.Add(row[0].ToString() + "." + row[1].ToString());
+                            column_names.Add(row[2].ToString());
                         }
                     }
                     if (dBManager != null)
@@ -108,12 +108,12 @@ namespace DBDATA
                             dBManager = null;
                             dBManager = new DBManagerNpgsql();
                             query = "select * from " + QuoteName(table_names[0]) + " ";
-                            var filepath = Path.Combine(pass, table_names[0] + ".csv");
+                            var filepath = Path.Combine(dataFolder, table_names[0] + ".csv");
                             using (StreamWriter sw = new StreamWriter(filepath, false))
                             {
                                 using (var dt = dBManager.GetDataTable(query))
                                 {
-                                    foreach (DataRow DataRow in dt.Rows)
+                                    foreach (DataRow row in dt.Rows)
                                     {
                                         data = string.Empty;
 
@@ -122,48 +122,48 @@ namespace DBDATA
                                             case "pkg.distribute_rule":
                                                 for (int j = 0; j < 7; j++)
                                                 {
-                                                    data += CsvField(DataRow[j]) + ",";
+                                                    data += CsvField(row[j]) + ",";
                                                 }
                                                 break;
                                             case "add_pkg.distribute_rule":
                                                 for (int j = 0; j < 4; j++)
                                                 {
-                                                    data += CsvField(DataRow[j]) + ",";
+                                                    data += CsvField(row[j]) + ",";
                                                 }
                                                 break;
 
                                             case "add_pkg.distribute_status":
                                                 for (int j = 0; j < 6; j++)
                                                 {
-                                                    data += CsvField(DataRow[j]) + ",";
+                                                    data += CsvField(row[j]) + ",";
                                                 }
                                                 break;
 
                                             case "pkg.distribute_status":
                                                 for (int j = 0; j < 6; j++)
                                                 {
-                                                    data += CsvField(DataRow[j]) + ",";
+                                                    data += CsvField(row[j]) + ",";
                                                 }
                                                 break;
 
                                             case "add_pkg.package_resource":
                                                 for (int j = 0; j < 6; j++)
                                                 {
-                                                    data += CsvField(DataRow[j]) + ",";
+                                                    data += CsvField(row[j]) + ",";
                                                 }
                                                 break;
 
                                             case "pkg.package_resource":
                                                 for (int j = 0; j < 6; j++)
                                                 {
-                                                    data += CsvField(DataRow[j]) + ",";
+                                                    data += CsvField(row[j]) + ",";
                                                 }
                                                 break;
 
                                             default:
                                                 for (int j = 0; j < column_names.Count(); j++)
                                                 {
-                                                    data += CsvField(DataRow[j]) + ",";
+                                                    data += CsvField(row[j]) + ",";
                                                 }
                                                 break;
                                         }
@@ -183,8 +183,8 @@ namespace DBDATA
                          }
                         catch (Exception ex)
                         {
-                            File.AppendAllText(Path.Combine(pass, "debug.txt"), ex.Message);
-                            File.AppendAllText(Path.Combine(pass, "debug.txt"), query);
+                            File.AppendAllText(Path.Combine(dataFolder, "debug.txt"), ex.Message);
+                            File.AppendAllText(Path.Combine(dataFolder, "debug.txt"), query);
                         }
                 }
                 catch (Exception ex)
