@@ -63,9 +63,9 @@ namespace DBDATA
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                throw ex;
+                throw;
             }
             finally
             {
@@ -187,9 +187,9 @@ namespace DBDATA
                             File.AppendAllText(Path.Combine(dataFolder, "debug.txt"), query);
                         }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    throw ex;
+                    throw;
                 }
                 finally
                 {
