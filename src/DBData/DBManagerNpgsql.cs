@@ -161,7 +161,7 @@ namespace DBDATA
                 cmd.Connection = this.sqlConnection;
                 cmd.Transaction = this.sqlTransaction;
                 cmd.CommandText = query;
-                if (parameters != null || parameters?.Count == 0)
+                if (parameters != null)
                 {
                     cmd.Parameters.AddRange(parameters.ToArray());
                 }
@@ -210,7 +210,6 @@ namespace DBDATA
 
                 cmd.ExecuteNonQuery();
 
-                cmd.Parameters.Clear();
                 cmd.Parameters.Clear();
             }
         }
