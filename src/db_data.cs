@@ -1121,8 +1121,8 @@ namespace Database
         public static void save(string filename)
         {
             System.IO.FileStream f = new System.IO.FileStream(filename, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None);
-            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter deformatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-            deformatter.Serialize(f, Global);
+            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            formatter.Serialize(f, Global);
             f.Close();
         }
 
@@ -1132,8 +1132,8 @@ namespace Database
 
             if (m != null)
             {
-                System.Runtime.Serialization.Formatters.Binary.BinaryFormatter deformatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                Global = (Hashtable)deformatter.Deserialize(m);
+                System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                Global = (Hashtable)formatter.Deserialize(m);
                 m.Close();
             }
         }
