@@ -14,27 +14,27 @@ namespace DBData.Models
         public string Id { get; set; }
         /// <summary>
         ///  错误码
-        /// <summary>
+        /// </summary>
         [DataMember]
         public string ErrorCode { get; set; }
         /// <summary>
         /// 是否提示
-        /// <summary>
+        /// </summary>
         [DataMember]
         public bool Prompt { get; set; }
         /// <summary>
         /// 返回结果
-        /// <summary>
+        /// </summary>
         [DataMember]
         public bool Result { get; set; }
         /// <summary>
         /// 错误信息
-        /// <summary>
+        /// </summary>
         [DataMember]
         public string Msg { get; set; }
         /// <summary>
         /// 数据
-        /// <summary>
+        /// </summary>
         [DataMember]
         public T Data { get; set; }
     }
